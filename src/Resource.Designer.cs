@@ -1,0 +1,7 @@
+namespace com.ralmemex.hpibet
+{
+
+    public class Resource : global::_Microsoft.Android.Resource.Designer.ResourceConstant
+    {
+    }
+}
